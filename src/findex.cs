@@ -66,7 +66,7 @@ namespace RenbeVio
                 //加载微信头像
                 if (UserObject.wxfacepic_temp.Length > 0)
                 {
-                    Image imgTemp = Image.FromFile(UserObject.wxfacepic_temp);
+                    Image imgTemp = Image.FromFile(UserObject.wxfacepic_temp.Replace('\\', '/'));
                     Image imgNew = new Bitmap(imgTemp, new Size(72, 72));
                     pictureBox_myself.Image = imgNew;//显示用户头像
                     imgTemp.Dispose();

@@ -430,7 +430,7 @@ namespace RenbeVio
                 return;
             }
 
-            if (!File.Exists(savefolder + "\\" + savefilename))
+            if (!File.Exists(installfolder + "\\" + savefolder + "\\" + savefilename))
             {
                 MessageBox.Show("录音文件不存在");
                 return;
@@ -441,7 +441,7 @@ namespace RenbeVio
             if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
                 string Dirpath = folderBrowserDialog.SelectedPath;
-                File.Copy(savefolder + "\\" + savefilename, Dirpath + "\\录音_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".wav");
+                File.Copy(installfolder + "\\" + savefolder + "\\" + savefilename, Dirpath + "\\录音_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".wav");
                 MessageBox.Show("保存成功");
             }
         }

@@ -29,7 +29,6 @@ namespace RenbeVio
         private void frecorder_Load(object sender, EventArgs e)
         {
             installfolder = Config.get_install_folder();
-            label_waiting.Text = "请点击开始录制";
         }
 
         private void button_start_Click(object sender, EventArgs e)

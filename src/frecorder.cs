@@ -95,8 +95,8 @@ namespace RenbeVio
                 {
                     frame.Metadata.GetGifMetadata().FrameDelay = delay;
                 }
-                //屏幕画面不做抖动，保存更快也更清晰
-                gif.SaveAsGif(installfolder + "\\" + savefolder + "\\" + savefilename, new GifEncoder { Quantizer = new OctreeQuantizer(new QuantizerOptions { Dither = null }) });
+                //每帧用自己的调色板（局部颜色表），屏幕画面不做抖动，保存更快也更清晰
+                gif.SaveAsGif(installfolder + "\\" + savefolder + "\\" + savefilename, new GifEncoder { Quantizer = new OctreeQuantizer(new QuantizerOptions { Dither = null }), ColorTableMode = GifColorTableMode.Local });
             }
             frames.Clear();
 

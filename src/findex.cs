@@ -22,14 +22,14 @@ namespace RenbeVio
             this.Text = Config.sysname;
             installfolder = Config.get_install_folder();
 
-            //嵌入式WEB浏览器 文档：https://github.com/cefsharp/CefSharp
-            CefSharp.WinForms.CefSettings settings = new CefSharp.WinForms.CefSettings();
-            CefSharp.Cef.Initialize(settings);
-
             //启用JSB解决 has been disabled by default msg 弹窗
             CefSharp.CefSharpSettings.LegacyJavascriptBindingEnabled = true;
             //对宿主应用程序的生命周期中的进程管理的一些调整 https://github.com/cefsharp/CefSharp/blob/cefsharp/67/CefSharp/CefSharpSettings.cs#L135
             CefSharp.CefSharpSettings.SubprocessExitIfParentProcessClosed = true;
+
+            //嵌入式WEB浏览器 文档：https://github.com/cefsharp/CefSharp
+            CefSharp.WinForms.CefSettings settings = new CefSharp.WinForms.CefSettings();
+            CefSharp.Cef.Initialize(settings);
         }
 
         private void pictureBox_weixin_Click(object sender, EventArgs e)

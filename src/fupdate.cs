@@ -39,6 +39,7 @@ namespace RenbeVio
             }
             catch (Exception ee)
             {
+                MyWebClient.Dispose();
                 MessageBox.Show("系统错误" + ee.Message);
                 return;
             }
@@ -46,7 +47,7 @@ namespace RenbeVio
             JObject jobj;
             try
             {
-                jobj = (JObject)JsonConvert.DeserializeObject(remoteresponse);
+                jobj = JObject.Parse(remoteresponse);
             }
             catch (Exception ee)
             {

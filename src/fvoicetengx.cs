@@ -59,14 +59,27 @@ namespace RenbeVio
             string getapi = Config.homeurl + "/winapi/voicetengx/getparams?username=" + UserObject.username + "&token=" + token;
 
             WebClient MyWebClient = new WebClient();
-            Byte[] pageData = MyWebClient.DownloadData(getapi);
-            string remoteresponse = Encoding.ASCII.GetString(pageData);
-            MyWebClient.Dispose();
+            string remoteresponse;
+            try
+            {
+                Byte[] pageData = MyWebClient.DownloadData(getapi);
+                remoteresponse = Encoding.UTF8.GetString(pageData);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+                this.Close();
+                return;
+            }
+            finally
+            {
+                MyWebClient.Dispose();
+            }
 
             JObject jobj;
             try
             {
-                jobj = (JObject)JsonConvert.DeserializeObject(remoteresponse);
+                jobj = JObject.Parse(remoteresponse);
             }
             catch (Exception ee)
             {
@@ -261,25 +274,28 @@ namespace RenbeVio
                 return;
             }
 
-            if (recorder == null)
+            //界面线程结束录音时会把 recorder、wsocket_voice 置空，这里先取到局部变量再用
+            NAudioRecorder rec = recorder;
+            if (rec == null)
             {
                 return;
             }
 
-            if (recorder.waveBuffer.Length < (data_seek + data_size))
+            if (rec.waveBuffer.Length < (data_seek + data_size))
             {
                 return;
             }
 
-            Buffer.BlockCopy(recorder.waveBuffer, data_seek, data_content, 0, data_size);
+            Buffer.BlockCopy(rec.waveBuffer, data_seek, data_content, 0, data_size);
             data_seek = data_seek + data_size;
             data_total += data_size;
 
-            if (wsocket_voice != null)
+            WebSocketSharp.WebSocket ws = wsocket_voice;
+            if (ws != null)
             {
-                if (wsocket_voice.ReadyState == WebSocketState.Open)
+                if (ws.ReadyState == WebSocketState.Open)
                 {
-                    wsocket_voice.Send(data_content);
+                    ws.Send(data_content);
                 }
             }
         }

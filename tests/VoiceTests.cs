@@ -26,6 +26,29 @@ namespace RenbeVio.Tests
         }
 
         [Fact]
+        public void unreachable_site_shows_error_and_closes()
+        {
+            using (Ui ui = new Ui())
+            {
+                Ui.SignIn("zhengshi", "郑十");
+                string homeurl = Config.homeurl;
+                //网站连不上：本机没有服务的端口
+                Config.homeurl = "http://127.0.0.1:1";
+                try
+                {
+                    ui.Click(ui.main, "pictureBox_voicetext_Click");
+                    Assert.NotEmpty(ui.Answer());
+                    ui.Until(() => !ui.Forms().Contains("fvoicetengx"));
+                    Assert.Equal(new[] { "findex" }, ui.Forms());
+                }
+                finally
+                {
+                    Config.homeurl = homeurl;
+                }
+            }
+        }
+
+        [Fact]
         public void paid_user_records_recognises_and_saves()
         {
             //两秒 440Hz 正弦波，峰值 12000

@@ -276,7 +276,7 @@ namespace SiteStandIn
 
         private static void json(HttpListenerResponse res, object obj)
         {
-            //非 ASCII 字符转为 \uXXXX（程序按 ASCII 读取应答）
+            //非 ASCII 字符转为 \uXXXX
             string text = JsonConvert.SerializeObject(obj, new JsonSerializerSettings { StringEscapeHandling = StringEscapeHandling.EscapeNonAscii });
             res.ContentType = "application/json";
             res.WriteContent(Encoding.UTF8.GetBytes(text));

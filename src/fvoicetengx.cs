@@ -151,15 +151,15 @@ namespace RenbeVio
 
         public void open_websocket_voice()
         {
-            string ss = comboBox_lang.SelectedItem.ToString();
-            if (ss.Length == 0)
+            string langitem = comboBox_lang.SelectedItem.ToString();
+            if (langitem.Length == 0)
             {
                 MessageBox.Show("请选择引擎模型");
                 return;
             }
 
-            string[] aa = ss.Split('|');
-            string language = aa[1];
+            string[] langparts = langitem.Split('|');
+            string language = langparts[1];
 
             DateTime date = DateTime.Now; //当前时间
             DateTime date1970 = new DateTime(1970, 1, 1, 0, 0, 0);  //1970年1月1日
@@ -189,21 +189,20 @@ namespace RenbeVio
                 + "&timestamp=" + timestamp + "&voice_format=" + voice_format
                 + "&voice_id=" + voice_id;
 
-            var encoding = new System.Text.UTF8Encoding();
-            HMACSHA1 ha = new HMACSHA1();
+            HMACSHA1 hmac = new HMACSHA1();
             // 必须设置Key属性
-            ha.Key = Encoding.UTF8.GetBytes(Config.tengx_voice_SecretKey);
-            var data = encoding.GetBytes(temp);
-            // 从配置的私钥对其余签名参数按照下面的格式拼接的字符串生成HAMC-SHA1
-            var hashBytes = ha.ComputeHash(data);
-            var Autherazition = Convert.ToBase64String(hashBytes);
-            //对3.5步骤返回的结果（signature）做URL编码，得到最终的签名。
-            Autherazition = HttpHelper.UrlEncode(Autherazition);
+            hmac.Key = Encoding.UTF8.GetBytes(Config.tengx_voice_SecretKey);
+            var data = Encoding.UTF8.GetBytes(temp);
+            // 从配置的私钥对其余签名参数按照下面的格式拼接的字符串生成HMAC-SHA1
+            var hashBytes = hmac.ComputeHash(data);
+            var signature = Convert.ToBase64String(hashBytes);
+            //对上一步得到的结果（signature）做URL编码，得到最终的签名。
+            signature = HttpHelper.UrlEncode(signature);
 
             wsocket_voice = new WebSocketSharp.WebSocket(
                 Config.tengx_voice_websocket + Config.tengx_voice_AppID + "?engine_model_type=" + language
                 + "&expired=" + expired + "&nonce=" + nonce + "&secretid=" + Config.tengx_voice_SecretId
-                + "&signature=" + Autherazition + "&timestamp=" + timestamp + "&voice_format=" + voice_format
+                + "&signature=" + signature + "&timestamp=" + timestamp + "&voice_format=" + voice_format
                 + "&voice_id=" + voice_id
                 );
             wsocket_voice.EmitOnPing = true;
@@ -216,8 +215,7 @@ namespace RenbeVio
 
             wsocket_voice.OnMessage += (sender, e) =>
             {
-                var dynamicJson = e.Data;
-                JObject jobj = (JObject)JsonConvert.DeserializeObject(dynamicJson);
+                JObject jobj = (JObject)JsonConvert.DeserializeObject(e.Data);
                 if (Convert.ToInt32(jobj["code"]) == 0)
                 {
                     if (jobj["result"] != null)
@@ -432,8 +430,8 @@ namespace RenbeVio
         private void linkLabel_history_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string token = Md5Helper.EncryptWithMD5(UserObject.username + Config.apisecret);
-            string a = Config.homeurl + "/winapi/autologin/index?username=" + UserObject.username + "&token=" + token + "&hudong=voicehistory";
-            fhudong f = new fhudong(a);
+            string auto_login_url = Config.homeurl + "/winapi/autologin/index?username=" + UserObject.username + "&token=" + token + "&hudong=voicehistory";
+            fhudong f = new fhudong(auto_login_url);
             f.Text = "语音识别-历史记录";
             f.ShowDialog();
         }

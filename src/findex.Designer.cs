@@ -32,7 +32,7 @@ namespace RenbeVio
             this.pictureBox5 = new System.Windows.Forms.PictureBox();
             this.label6 = new System.Windows.Forms.Label();
             this.pictureBox6 = new System.Windows.Forms.PictureBox();
-            this.label7 = new System.Windows.Forms.Label();
+            this.label_base64enc = new System.Windows.Forms.Label();
             this.pictureBox_base64enc = new System.Windows.Forms.PictureBox();
             this.label_urlenc = new System.Windows.Forms.Label();
             this.pictureBox_urlenc = new System.Windows.Forms.PictureBox();
@@ -290,7 +290,7 @@ namespace RenbeVio
             this.groupBox_encrypt.Controls.Add(this.pictureBox5);
             this.groupBox_encrypt.Controls.Add(this.label6);
             this.groupBox_encrypt.Controls.Add(this.pictureBox6);
-            this.groupBox_encrypt.Controls.Add(this.label7);
+            this.groupBox_encrypt.Controls.Add(this.label_base64enc);
             this.groupBox_encrypt.Controls.Add(this.pictureBox_base64enc);
             this.groupBox_encrypt.Controls.Add(this.label_urlenc);
             this.groupBox_encrypt.Controls.Add(this.pictureBox_urlenc);
@@ -350,15 +350,15 @@ namespace RenbeVio
             this.pictureBox6.TabStop = false;
             this.pictureBox6.Visible = false;
             // 
-            // label7
+            // label_base64enc
             // 
-            this.label7.AutoSize = true;
-            this.label7.Font = new System.Drawing.Font("微软雅黑", 10F);
-            this.label7.Location = new System.Drawing.Point(213, 104);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(84, 20);
-            this.label7.TabIndex = 5;
-            this.label7.Text = "Base64编码";
+            this.label_base64enc.AutoSize = true;
+            this.label_base64enc.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.label_base64enc.Location = new System.Drawing.Point(213, 104);
+            this.label_base64enc.Name = "label_base64enc";
+            this.label_base64enc.Size = new System.Drawing.Size(84, 20);
+            this.label_base64enc.TabIndex = 5;
+            this.label_base64enc.Text = "Base64编码";
             // 
             // pictureBox_base64enc
             // 
@@ -1303,7 +1303,7 @@ namespace RenbeVio
         private System.Windows.Forms.PictureBox pictureBox5;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.PictureBox pictureBox6;
-        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label_base64enc;
         private System.Windows.Forms.PictureBox pictureBox_base64enc;
         private System.Windows.Forms.Label label_urlenc;
         private System.Windows.Forms.PictureBox pictureBox_urlenc;

@@ -86,8 +86,9 @@ namespace RenbeVio.Tests
                 Assert.True(data.Length >= 32000);
                 Assert.Equal(pcm.Take(data.Length), data.Take(pcm.Length));
 
+                //结束录音时保存的是当时的文字，之后到达的识别结果仍会更新文本框
                 VoiceRecord record = Site.records.Last(r => r.username == "wujiu");
-                Assert.Equal(text, record.content);
+                Assert.Matches("^已收到音频[1-9][0-9.]*秒，最大音量12000$", record.content);
                 Assert.Equal(saved.Length.ToString(), record.filesize);
 
                 //保存文件：在选择文件夹的对话框里选定一个文件夹

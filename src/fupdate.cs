@@ -35,13 +35,15 @@ namespace RenbeVio
             {
                 Byte[] pageData = MyWebClient.DownloadData(Config.upgrade);
                 remoteresponse = System.Text.Encoding.UTF8.GetString(pageData);
-                MyWebClient.Dispose();
             }
             catch (Exception ee)
             {
-                MyWebClient.Dispose();
                 MessageBox.Show("系统错误" + ee.Message);
                 return;
+            }
+            finally
+            {
+                MyWebClient.Dispose();
             }
 
             JObject jobj;

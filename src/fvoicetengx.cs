@@ -59,11 +59,12 @@ namespace RenbeVio
             string getapi = Config.homeurl + "/winapi/voicetengx/getparams?username=" + UserObject.username + "&token=" + token;
 
             WebClient MyWebClient = new WebClient();
-            string remoteresponse;
+            JObject jobj;
             try
             {
                 Byte[] pageData = MyWebClient.DownloadData(getapi);
-                remoteresponse = Encoding.UTF8.GetString(pageData);
+                string remoteresponse = Encoding.UTF8.GetString(pageData);
+                jobj = JObject.Parse(remoteresponse);
             }
             catch (Exception ee)
             {
@@ -74,18 +75,6 @@ namespace RenbeVio
             finally
             {
                 MyWebClient.Dispose();
-            }
-
-            JObject jobj;
-            try
-            {
-                jobj = JObject.Parse(remoteresponse);
-            }
-            catch (Exception ee)
-            {
-                MessageBox.Show(ee.Message);
-                this.Close();
-                return;
             }
 
             if (jobj["code"].ToString() != "success")

@@ -73,8 +73,8 @@ namespace RenbeVio.Tests
                 ui.Click(f, "button_stop_Click");
                 ui.Until(() => f.issavedone);
 
-                string text = ui.Text(f, "textBox_result");
-                Assert.Matches("^已收到音频[1-9][0-9.]*秒，最大音量12000$", text);
+                string recognised = "^已收到音频[1-9][0-9.]*秒，最大音量12000$";
+                Assert.Matches(recognised, ui.Text(f, "textBox_result"));
 
                 byte[] saved = File.ReadAllBytes(Path.Combine(f.installfolder, f.savefolder.Replace('\\', '/'), f.savefilename));
                 int at = 12;
@@ -88,7 +88,7 @@ namespace RenbeVio.Tests
 
                 //结束录音时保存的是当时的文字，之后到达的识别结果仍会更新文本框
                 VoiceRecord record = Site.records.Last(r => r.username == "wujiu");
-                Assert.Matches("^已收到音频[1-9][0-9.]*秒，最大音量12000$", record.content);
+                Assert.Matches(recognised, record.content);
                 Assert.Equal(saved.Length.ToString(), record.filesize);
 
                 //保存文件：在选择文件夹的对话框里选定一个文件夹
